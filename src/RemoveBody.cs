@@ -11,7 +11,7 @@ public class RemoveBody : MonoBehaviour {
 	}
 	
 	void FixedUpdate () {
-	if((startTime+(bodyStayTime)) < Time.time)
+	if((startTime+bodyStayTime) < Time.time)
 		Destroy(gameObject);
 	}
 }
